@@ -30,6 +30,7 @@ namespace GatewayClient
             this.api_lcdOff = new System.Windows.Forms.Button();
             this.api_lcdOn = new System.Windows.Forms.Button();
             this.api_reboot = new System.Windows.Forms.Button();
+            this.api_shutdown = new System.Windows.Forms.Button();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.funMinus = new System.Windows.Forms.Button();
             this.funPlus = new System.Windows.Forms.Button();
@@ -174,6 +175,7 @@ namespace GatewayClient
             this.panel1.Controls.Add(this.api_lcdOff);
             this.panel1.Controls.Add(this.api_lcdOn);
             this.panel1.Controls.Add(this.api_reboot);
+            this.panel1.Controls.Add(this.api_shutdown);
             this.panel1.Controls.Add(this.groupBox10);
             this.panel1.Controls.Add(this.btnLocal);
             this.panel1.Controls.Add(this.btnUI);
@@ -324,6 +326,16 @@ namespace GatewayClient
             this.api_reboot.Text = "reboot";
             this.api_reboot.UseVisualStyleBackColor = true;
             this.api_reboot.Click += new System.EventHandler(this.api_reboot_Click);
+            // 
+            // api_shutdown
+            // 
+            this.api_shutdown.Location = new System.Drawing.Point(880, 70);
+            this.api_shutdown.Name = "api_shutdown";
+            this.api_shutdown.Size = new System.Drawing.Size(75, 23);
+            this.api_shutdown.TabIndex = 55;
+            this.api_shutdown.Text = "shutdown";
+            this.api_shutdown.UseVisualStyleBackColor = true;
+            this.api_shutdown.Click += new System.EventHandler(this.api_shutdown_Click);
             // 
             // groupBox10
             // 

@@ -115,6 +115,7 @@ namespace GatewayClient
         private NumericUpDown fanI;
         private Label label18;
         private Button api_reboot;
+        private Button api_shutdown;
         private Button api_lcdOn;
         private Button api_lcdOff;
         private Button api_sbd0;
