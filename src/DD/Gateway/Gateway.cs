@@ -83,7 +83,7 @@ namespace DD.Gateway
                 catch (Exception ex)
                 {
                     if (!disposed)
-                        Logger.Log(ip + ":" + port + " " + ex.Message);
+                        Log(ex);
                 }
                 client.Close();
                 if (Connected)
@@ -93,6 +93,11 @@ namespace DD.Gateway
                 }
             }
             while (AutoConnect && !stop.WaitOne(3000));
+        }
+
+        private void Log(Exception ex)
+        {
+            Logger.Log(ip + ":" + port + " " + ex.Message);
         }
 
         private void Raise(GatewayEventCode code, string message)
@@ -106,7 +111,7 @@ namespace DD.Gateway
             }
             catch (Exception ex)
             {
-                Logger.Log(ip + ":" + port + " " + ex.Message);
+                Log(ex);
             }
         }
 
@@ -148,7 +153,7 @@ namespace DD.Gateway
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(ip + ":" + port + " " + ex.Message);
+                    Log(ex);
                 }
             }
         }
