@@ -156,8 +156,8 @@ namespace GatewayClient
                     // never both raise events into this form.
                     if (gateway != null)
                         gateway.Dispose();
-                    // int.Parse throws on an empty or non-numeric port. The empty catch below
-                    // swallows that, and no connection is attempted.
+                    // int.Parse throws on an empty or non-numeric port. The catch below shows
+                    // the error in tbMsg, and no connection is attempted.
                     gateway = new Gateway(tbIP.Text, int.Parse(tbPort.Text));
                     gateway.GatewayEvent += Gateway_GatewayEvent;
                     // AutoConnect is set before Connect. The captions flip only when the Connected
@@ -168,7 +168,7 @@ namespace GatewayClient
                 else
                 {
                     // Reached only when the caption reads "断开". If gateway is null here, the
-                    // exception is swallowed by the catch. Both captions are reset because
+                    // catch shows the exception in tbMsg. Both captions are reset because
                     // btnConnect and btnLocal share one gateway.
                     gateway.Dispose();
                     gateway = null;
@@ -176,8 +176,9 @@ namespace GatewayClient
                     btnLocal.Text = "连接";
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                tbMsg.AppendText(ex.Message + "\r\n");
             }
         }
 
@@ -202,8 +203,9 @@ namespace GatewayClient
                     btnLocal.Text = "连接";
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                tbMsg.AppendText(ex.Message + "\r\n");
             }
         }
 
